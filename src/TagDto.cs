@@ -1,0 +1,45 @@
+using ClouReaderAPI.Models;
+using System;
+
+namespace ObraTia.MySingleForm.TestForm
+{
+    public class TagDto
+    {
+        public string EPC;
+        public string TID;
+        public string dtoPower;
+        public int RSSI;
+        public int RSSISum;
+        public int talotCount;
+        public double RSSI_dB;
+
+        public TagDto(Tag_Model entity)
+        {
+            this.EPC = entity.EPC;
+            this.TID = entity.TID;
+            this.RSSI = entity.RSSI;
+            // The sum starts from this first read, so later averages include it.
+            this.RSSISum = entity.RSSI;
+            this.RSSI_dB = entity.RSSI_dB;
+            this.talotCount = Convert.ToInt32(entity.TotalCount);
+        }
+
+        public TagDto()
+        {
+        }
+
+        public bool IsShow;
+
+        /// <summary>
+        /// Integer division truncates the running average, so a sum of -100 over 3 reads gives -33.
+        /// RSSI_dB keeps only the latest read's value.
+        /// </summary>
+        public void UpdateRSSI(Tag_Model entity)
+        {
+            this.RSSISum += entity.RSSI;
+            this.talotCount++;
+            this.RSSI = this.RSSISum / this.talotCount;
+            this.RSSI_dB = entity.RSSI_dB;
+        }
+    }
+}
