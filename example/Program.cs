@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace ObraTia.MySingleForm.TestForm
 {
     /// <summary>
-    /// Does the reader screen's part: each argument is one tag read, EPC:RSSI.
+    /// Each argument is one tag read, EPC:RSSI.
     /// </summary>
     class Program
     {

@@ -18,10 +18,10 @@ namespace ObraTia.MySingleForm.TestForm
             this.EPC = entity.EPC;
             this.TID = entity.TID;
             this.RSSI = entity.RSSI;
-            // The sum starts from this first read, so later averages include it.
-            this.RSSISum = entity.RSSI;
-            this.RSSI_dB = entity.RSSI_dB;
             this.talotCount = Convert.ToInt32(entity.TotalCount);
+            // A first report of several reads counts its RSSI once per read.
+            this.RSSISum = entity.RSSI * this.talotCount;
+            this.RSSI_dB = entity.RSSI_dB;
         }
 
         public TagDto()

@@ -1,9 +1,6 @@
 // Stand-in for the RFID reader's SDK (ClouReaderAPI), which no registry serves: only what src/ uses.
 namespace ClouReaderAPI.Models
 {
-    /// <summary>
-    /// One tag read as the reader reports it.
-    /// </summary>
     public class Tag_Model
     {
         public string EPC;

@@ -17,6 +17,9 @@ namespace ObraTia.MySingleForm.TestForm
             Assert.Equal(3, dto.talotCount);
             Assert.Equal(-33, dto.RSSI);
             Assert.Equal(-35.5, dto.RSSI_dB);
+            dto = new TagDto(new Tag_Model { RSSI = -40, TotalCount = 2 });
+            dto.UpdateRSSI(new Tag_Model { RSSI = -10 });
+            Assert.Equal(-30, dto.RSSI);
         }
     }
 }
