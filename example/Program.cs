@@ -28,7 +28,7 @@ namespace ObraTia.MySingleForm.TestForm
             }
             foreach (TagDto dto in tags)
             {
-                Console.WriteLine(dto.EPC + " " + dto.RSSI + " " + dto.talotCount);
+                Console.WriteLine(dto.EPC + " " + dto.RSSI + " " + dto.totalCount);
             }
         }
     }

@@ -10,7 +10,7 @@ namespace ObraTia.MySingleForm.TestForm
         public string dtoPower;
         public int RSSI;
         public int RSSISum;
-        public int talotCount;
+        public int totalCount;
         public double RSSI_dB;
 
         public TagDto(Tag_Model entity)
@@ -18,9 +18,9 @@ namespace ObraTia.MySingleForm.TestForm
             this.EPC = entity.EPC;
             this.TID = entity.TID;
             this.RSSI = entity.RSSI;
-            this.talotCount = Convert.ToInt32(entity.TotalCount);
+            this.totalCount = Convert.ToInt32(entity.TotalCount);
             // A first report of several reads counts its RSSI once per read.
-            this.RSSISum = entity.RSSI * this.talotCount;
+            this.RSSISum = entity.RSSI * this.totalCount;
             this.RSSI_dB = entity.RSSI_dB;
         }
 
@@ -37,8 +37,8 @@ namespace ObraTia.MySingleForm.TestForm
         public void UpdateRSSI(Tag_Model entity)
         {
             this.RSSISum += entity.RSSI;
-            this.talotCount++;
-            this.RSSI = this.RSSISum / this.talotCount;
+            this.totalCount++;
+            this.RSSI = this.RSSISum / this.totalCount;
             this.RSSI_dB = entity.RSSI_dB;
         }
     }

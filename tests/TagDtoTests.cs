@@ -14,7 +14,7 @@ namespace ObraTia.MySingleForm.TestForm
 
             Assert.Equal("E200", dto.EPC);
             Assert.Equal("T1", dto.TID);
-            Assert.Equal(3, dto.talotCount);
+            Assert.Equal(3, dto.totalCount);
             Assert.Equal(-33, dto.RSSI);
             Assert.Equal(-35.5, dto.RSSI_dB);
             dto = new TagDto(new Tag_Model { RSSI = -40, TotalCount = 2 });
